@@ -1,0 +1,76 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+
+namespace jsobfuscator.Business
+{
+	class RandomNames
+	{
+		ArrayList usedNames = new ArrayList();
+		
+		string[] vLetters = new string[] {
+			"", "a", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k", "l", "m", 
+			"n", "o", "p", "q", "r", "s", "t", "u", "v", "w", "x", "y", "z" };
+		
+		internal void AddUsedName(string Name)
+		{
+			if(!this.usedNames.Contains(Name))
+			{
+				this.usedNames.Add(Name);
+			}
+		}
+		
+		internal void ClearUsedNames()
+		{
+			this.usedNames.Clear();
+		}
+		
+		internal string NewName()
+		{
+			string newName;
+			
+			// Returns an empty string once every index up to 17576 is used or taken.
+			for(int i = this.usedNames.Count - 1; i <= 17576; i++)
+			{
+				newName = this.Base26(i);
+				
+				// Base26 gives an empty string for values of zero or less, which are skipped.
+				if(newName != "" && !this.usedNames.Contains(newName))
+				{
+					newName = this.Base26(i);
+					this.usedNames.Add(newName);
+					return newName;
+				}
+			}
+			
+			return "";
+		}
+		
+		/// <summary>
+		/// Bijective base 26 with no zero digit: 1 is "a", 26 is "z", 27 is "aa", 52 is "az".
+		/// </summary>
+		private string Base26(int value)
+		{
+			int qq;
+			int r;
+			string text1 = "";
+			while(value > 0)
+			{
+				qq = value / 26;
+				r = value - qq * 26;
+				
+				// A zero remainder stands for "z", so one is borrowed from the quotient.
+				if(r == 0)
+				{
+					r = 26;
+					qq -= 1;
+				}
+				
+				text1 = this.vLetters[r] + text1;
+				value = qq;
+			}
+			
+			return text1;
+		}
+	}
+}
