@@ -51,26 +51,26 @@ namespace jsobfuscator.Business
 		/// </summary>
 		private string Base26(int value)
 		{
-			int qq;
-			int r;
-			string text1 = "";
+			int quotient;
+			int remainder;
+			string name = "";
 			while(value > 0)
 			{
-				qq = value / 26;
-				r = value - qq * 26;
+				quotient = value / 26;
+				remainder = value - quotient * 26;
 				
 				// A zero remainder stands for "z", so one is borrowed from the quotient.
-				if(r == 0)
+				if(remainder == 0)
 				{
-					r = 26;
-					qq -= 1;
+					remainder = 26;
+					quotient -= 1;
 				}
 				
-				text1 = this.vLetters[r] + text1;
-				value = qq;
+				name = this.vLetters[remainder] + name;
+				value = quotient;
 			}
 			
-			return text1;
+			return name;
 		}
 	}
 }
