@@ -37,7 +37,6 @@ namespace jsobfuscator.Business
 				// Base26 gives an empty string for values of zero or less, which are skipped.
 				if(newName != "" && !this.usedNames.Contains(newName))
 				{
-					newName = this.Base26(i);
 					this.usedNames.Add(newName);
 					return newName;
 				}
